@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// a graph in an ahead-of-time build with no compiled code for the call it makes.
     /// </summary>
     [Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps != on UIRenderer operands and the matching two-argument invoker, for graphs that

@@ -5,11 +5,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// <summary>
 	/// These methods are not called for their results. Each one names an operator and an invoker
 	/// instantiation in source, so the ahead-of-time build compiles code that visual scripting
-	/// graphs otherwise reach only through reflection. The attribute on the class keeps the type
-	/// itself through managed code stripping.
+	/// graphs otherwise reach only through reflection. The attribute on the class, carried once by
+	/// its part in AotStubs.2.cs, keeps the type itself through managed code stripping.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// Each method carries the attribute too, because stripping removes unreferenced members
 		/// even when their class is kept. Without it, the stub bodies, and the instantiations they

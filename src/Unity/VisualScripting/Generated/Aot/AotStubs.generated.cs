@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// that generates no code at runtime can only run what the build compiled. Removing the
 	/// attribute from a method lets stripping drop the method together with the uses it holds.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for == as reached through a CanvasScaler name. The operator that call reaches is
