@@ -15,9 +15,9 @@ public class GameSettingsManager : MonoBehaviour
     /// </summary>
     private const int TotalLevels = 12;
 
-    private const string VoiceVolumeKey = "VoiceVolume";
-    private const string EffectsVolumeKey = "EffectsVolume";
-    private const string BackgroundVolumeKey = "BackgroundVolume";
+    private const string VoiceVolumeKey = "voiceVolume";
+    private const string EffectsVolumeKey = "effectsVolume";
+    private const string BackgroundVolumeKey = "backgroundVolume";
 
     /// <summary>
     /// Exposed so LanguageSelector reads the same PlayerPrefs key that SetLanguage writes.

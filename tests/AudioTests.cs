@@ -90,6 +90,18 @@ public class AudioTests : SceneTest
     }
 
     [Fact]
+    public void VoiceVolumeSetOnAudioManagerIsKeptWhenBothManagersStartAgain()
+    {
+        StartManagers();
+        AudioManager.Instance.SetVoiceVolume(0.3f);
+
+        Restart();
+        StartManagers();
+
+        Assert.Equal(0.3f, AudioManager.Instance.voiceVolume);
+    }
+
+    [Fact]
     public void AudioPanelSlidersShowTheVolumesAndSetThem()
     {
         AudioManager manager = StartAudioManager();
