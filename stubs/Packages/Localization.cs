@@ -20,7 +20,7 @@ namespace UnityEngine.Localization
 
         public static Locale CreateLocale(string code)
         {
-            return new Locale { Identifier = new LocaleIdentifier(code), name = code };
+            return new Locale { Identifier = new LocaleIdentifier(code) };
         }
     }
 }
