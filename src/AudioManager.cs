@@ -116,6 +116,13 @@ public class AudioManager : MonoBehaviour
         }
     }
 
+    // A source that is playing takes its category's new volume at once.
+    void ApplyVolumes()
+    {
+        foreach (Sound s in sounds)
+            s.source.volume = GetVolumeByCategory(s.category);
+    }
+
     public void SaveVolumeSettings()
     {
         PlayerPrefs.SetFloat("voiceVolume", voiceVolume);
@@ -134,18 +141,21 @@ public class AudioManager : MonoBehaviour
     public void SetVoiceVolume(float volume)
     {
         voiceVolume = volume;
+        ApplyVolumes();
         SaveVolumeSettings();
     }
 
     public void SetEffectsVolume(float volume)
     {
         effectsVolume = volume;
+        ApplyVolumes();
         SaveVolumeSettings();
     }
 
     public void SetBackgroundVolume(float volume)
     {
         backgroundVolume = volume;
+        ApplyVolumes();
         SaveVolumeSettings();
     }
 }

@@ -49,7 +49,7 @@ public class AudioTests : SceneTest
     {
         AudioManager manager = StartAudioManager();
         manager.PlaySound("Click");
-        manager.SetEffectsVolume(0.2f);
+        manager.effectsVolume = 0.2f;
 
         manager.PlaySound("Click");
         manager.PlaySound("click");
@@ -125,6 +125,9 @@ public class AudioTests : SceneTest
 
         panel.effectsSlider.value = 0.2f;
         Assert.Equal(0.2f, manager.effectsVolume);
+        manager.PlaySound("Music");
+        panel.backgroundSlider.value = 0.3f;
+        Assert.Equal(0.3f, manager.sounds[2].source.volume);
         Restart();
         Assert.Equal(0.2f, StartAudioManager().effectsVolume);
     }

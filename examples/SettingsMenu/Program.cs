@@ -173,6 +173,7 @@ public static class Program
                 && float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out float volume):
                 Drag(menu, SliderFor(menu, name), volume);
                 PrintVolumes();
+                PrintSounds();
                 break;
             case ["hover", "enter"]:
                 menu.hover.OnPointerEnter(new PointerEventData());
