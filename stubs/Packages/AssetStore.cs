@@ -1,5 +1,5 @@
-// Stand-ins for the asset-store scripts that AotStubs.2.cs names as types and that can't be had
-// here. Nothing calls a member of theirs, so they are empty behaviours.
+// Stand-ins for the asset-store scripts that AotStubs.UIElementsVideoAndScripts.cs names as types
+// and that can't be had here. Nothing calls a member of theirs, so they are empty behaviours.
 using UnityEngine;
 
 public class ETFXProjectileScript : MonoBehaviour

@@ -1,5 +1,5 @@
-// Stand-ins for the engine types that AotStubs.2.cs declares locals of. Only their place among
-// the engine's objects matters there, so they declare nothing of their own.
+// Stand-ins for the engine types that AotStubs.UIElementsVideoAndScripts.cs declares locals of.
+// Only their place among the engine's objects matters there, so they declare nothing of their own.
 namespace UnityEngine
 {
     public class WheelCollider : Component

@@ -6,7 +6,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// These methods are not called for their results. Each one names an operator and an invoker
 	/// instantiation in source, so the ahead-of-time build compiles code that visual scripting
 	/// graphs otherwise reach only through reflection. The attribute on the class, carried once by
-	/// its part in AotStubs.2.cs, keeps the type itself through managed code stripping.
+	/// its part in AotStubs.UIElementsVideoAndScripts.cs, keeps the type itself through managed
+	/// code stripping.
 	/// </summary>
 	public partial class AotStubs {
 		/// <summary>
